@@ -1,0 +1,10 @@
+ 
+using Microsoft.Practices.Unity;
+
+namespace BxServiceBrokerWebAPIBase
+{
+    public interface IWebAPIModuleBase
+    {
+        void Initialize(IUnityContainer unity, ref string serializedDatabaseEntries);
+    }
+}
