@@ -1,5 +1,5 @@
 using System.Security.Claims;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace BxServiceBrokerWebAPIBase
 {
