@@ -1,4 +1,4 @@
-using System;
+using System.Reflection;
 using Unity;
 using Xunit;
 
@@ -20,8 +20,8 @@ namespace BxServiceBrokerWebAPIBase.Tests
         [Fact]
         public void DescriptionIsReadFromClassAndMethod()
         {
-            var onClass = (WebAPIDescription)Attribute.GetCustomAttribute(typeof(TestModule), typeof(WebAPIDescription));
-            var onMethod = (WebAPIDescription)Attribute.GetCustomAttribute(typeof(TestModule).GetMethod("Initialize"), typeof(WebAPIDescription));
+            var onClass = typeof(TestModule).GetCustomAttribute<WebAPIDescription>();
+            var onMethod = typeof(TestModule).GetMethod("Initialize").GetCustomAttribute<WebAPIDescription>();
             Assert.Equal("test module", onClass.Text);
             Assert.Equal("registers the entries", onMethod.Text);
         }
